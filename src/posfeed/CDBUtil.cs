@@ -1,0 +1,13 @@
+using MySql.Data.MySqlClient;
+
+namespace POSMySQL.POSControl;
+
+public class CDBUtil
+{
+    public MySqlConnection EstablishConnection()
+    {
+        MySqlConnection conn = new MySqlConnection("server=localhost;database=pos;uid=pos;pwd=pos");
+        conn.Open();
+        return conn;
+    }
+}
