@@ -6,7 +6,7 @@ public partial class GetArticle : System.Web.UI.Page
     MySql.Data.MySqlClient.MySqlConnection conn = new MySql.Data.MySqlClient.MySqlConnection();
     protected void Page_Load(object sender, EventArgs e)
     {
-        conn = dbUtil.EstablishConnection();
+        using var connection = conn = dbUtil.EstablishConnection();
         int contentID =0;
         if (Request.Params.Get("ContentID") != null)
         {
@@ -16,7 +16,7 @@ public partial class GetArticle : System.Web.UI.Page
         POSFeed.FeedControl feedControl = new POSFeed.FeedControl();
         POSFeed.FeedModel feedModel = feedControl.GetFeedDetail(dbUtil, conn,contentID);
 
-        feedTitle.InnerHtml = feedModel.Title;
+        feedTitle.InnerText = feedModel.Title;
         feedDetail.InnerHtml = feedModel.Detail.ToString();
 
         InventoryStockCount.Staffs creator = new InventoryStockCount.Staffs();
