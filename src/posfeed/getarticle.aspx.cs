@@ -17,7 +17,7 @@ public partial class GetArticle : System.Web.UI.Page
         POSFeed.FeedModel feedModel = feedControl.GetFeedDetail(dbUtil, conn,contentID);
 
         feedTitle.InnerText = feedModel.Title;
-        feedDetail.InnerHtml = feedModel.Detail.ToString();
+        feedDetail.InnerHtml = feedModel.Detail;
 
         InventoryStockCount.Staffs creator = new InventoryStockCount.Staffs();
         creator.StaffsInfo(dbUtil,conn,feedModel.InsertStaff);
